@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class GameManager : MonoBehaviour
+{
+    public static GameManager instance;
+    private void Awake()
+    {
+        instance = this;
+    }
+
+    public void OnStartGamePressedAfterWatchingAds()
+    {
+        Time.timeScale = 1;
+    }
+}
