@@ -1,5 +1,5 @@
-// Stand-in for the Unity host: builds the scene, sends its scripts Awake and Start, then presses
-// the buttons named on the command line.
+// Stand-in for the Unity host: sends the scripts Awake and Start, then the buttons named on the
+// command line.
 using UnityEngine;
 
 public static class Scene
