@@ -62,6 +62,7 @@ public class MyAdmob : MonoBehaviour
             string adUnitId = "YOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID";
 
             __interstitialAd = new InterstitialAd(adUnitId);
+            __interstitialAd.AdFailedToLoad += (sender, args) => HideInterstitial();
 
             AdRequest request = new AdRequest.Builder().Build();
 
@@ -78,7 +79,7 @@ public class MyAdmob : MonoBehaviour
     }
 
     public void ShowInterstitial(){
-        if (__interstitialAd.IsLoaded())
+        if (__interstitialAd != null && __interstitialAd.IsLoaded())
         {
             __interstitialAd.Show();
 
@@ -86,12 +87,12 @@ public class MyAdmob : MonoBehaviour
             __interstitialAd = null;
         }
 
-        // When no ad was ready, the null check keeps the current one instead of requesting
-        // another.
+        // A still-loading ad is kept by the null check instead of requesting another.
         RequestInterstitial();
     }
 
     public void HideInterstitial(){
-        __interstitialAd.Destroy();
+        __interstitialAd?.Destroy();
+        __interstitialAd = null;
     }
 }

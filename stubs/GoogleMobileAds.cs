@@ -1,4 +1,4 @@
-// Stand-in for the Google Mobile Ads SDK: with no ad network, every request fills at once.
+// Stand-in for the Google Mobile Ads SDK: every request fills at once unless noFill is set.
 using System;
 using UnityEngine;
 
@@ -35,9 +35,11 @@ namespace GoogleMobileAds.Api
 
     public class InterstitialAd
     {
+        public static bool noFill;
         bool loaded;
+        public event EventHandler<AdFailedToLoadEventArgs> AdFailedToLoad;
         public InterstitialAd(string adUnitId) { }
-        public void LoadAd(AdRequest request) { loaded = true; Debug.Log("interstitial loaded"); }
+        public void LoadAd(AdRequest request) { if (noFill) AdFailedToLoad?.Invoke(this, null); else { loaded = true; Debug.Log("interstitial loaded"); } }
         public bool IsLoaded() => loaded;
         public void Show() => Debug.Log("interstitial shown");
         public void Destroy() { loaded = false; Debug.Log("interstitial destroyed"); }

@@ -21,7 +21,7 @@ public class SceneTests
         Assert.Equal(new[] { "banner hidden", "banner destroyed", "banner loaded", "banner destroyed", "banner loaded", "banner shown" }, Run(() =>
         {
             MyAdmob.Instance.HideBanner();
-            MyAdmob.Instance.HandleAdFailedToLoad(null, new AdFailedToLoadEventArgs());
+            MyAdmob.Instance.HandleAdFailedToLoad(null, null);
             MyAdmob.Instance.HandleAdClosing(null, EventArgs.Empty);
             MyAdmob.Instance.ShowBanner();
         }));
@@ -30,11 +30,15 @@ public class SceneTests
     [Fact]
     public void InterstitialIsShownOnceAndReplaced()
     {
-        Assert.Equal(new[] { "interstitial shown", "interstitial loaded", "interstitial destroyed" }, Run(() =>
+        Assert.Equal(new[] { "interstitial shown", "interstitial loaded", "interstitial destroyed", "interstitial loaded", "interstitial shown", "interstitial destroyed", "interstitial loaded" }, Run(() =>
         {
             MyAdmob.Instance.RequestInterstitial();
             MyAdmob.Instance.ShowInterstitial();
             MyAdmob.Instance.HideInterstitial();
+            MyAdmob.Instance.ShowInterstitial();
+            InterstitialAd.noFill = true;
+            MyAdmob.Instance.ShowInterstitial();
+            InterstitialAd.noFill = false;
             MyAdmob.Instance.ShowInterstitial();
         }));
     }
