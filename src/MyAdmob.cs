@@ -4,8 +4,8 @@ using GoogleMobileAds.Api;
 public class MyAdmob : MonoBehaviour
 {
     public static MyAdmob Instance;
-    BannerView __bannerView;
-    InterstitialAd __interstitialAd;
+    BannerView bannerView;
+    InterstitialAd interstitialAd;
     private void Awake()
     {
         Instance = this;
@@ -23,18 +23,18 @@ public class MyAdmob : MonoBehaviour
         string adUnitId = "YOUR_ADMOB_BANNER_AD_UNIT_ID";
 
         // Create a banner.
-        __bannerView = new BannerView(adUnitId, AdSize.SmartBanner, AdPosition.Bottom);
+        bannerView = new BannerView(adUnitId, AdSize.SmartBanner, AdPosition.Bottom);
 
         // Create an empty ad request.
         AdRequest request = new AdRequest.Builder().Build();
 
         // Load the banner with the request.
-        __bannerView.LoadAd(request);
+        bannerView.LoadAd(request);
 
         // Every BannerView gets its own handlers here, since failing or closing replaces the view
         // with a new one.
-        __bannerView.AdFailedToLoad += HandleAdFailedToLoad;
-        __bannerView.AdClosing += HandleAdClosing;
+        bannerView.AdFailedToLoad += HandleAdFailedToLoad;
+        bannerView.AdClosing += HandleAdClosing;
     }
 
     /// <summary>
@@ -44,12 +44,12 @@ public class MyAdmob : MonoBehaviour
     {
         // Destroyed first because RequestBanner overwrites the field, dropping the only reference
         // to the old view.
-        __bannerView.Destroy();
+        bannerView.Destroy();
         RequestBanner();
     }
     public void HandleAdClosing(object sender, System.EventArgs args)
     {
-        __bannerView.Destroy();
+        bannerView.Destroy();
         RequestBanner();
     }
 
@@ -57,34 +57,34 @@ public class MyAdmob : MonoBehaviour
     public void RequestInterstitial(){
         // Only a dropped or never-made ad is replaced; an ad that is still loading is kept, so
         // repeat calls do nothing.
-        if (__interstitialAd == null)
+        if (interstitialAd == null)
         {
             string adUnitId = "YOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID";
 
-            __interstitialAd = new InterstitialAd(adUnitId);
-            __interstitialAd.AdFailedToLoad += (sender, args) => HideInterstitial();
+            interstitialAd = new InterstitialAd(adUnitId);
+            interstitialAd.AdFailedToLoad += (sender, args) => HideInterstitial();
 
             AdRequest request = new AdRequest.Builder().Build();
 
             // Load the interstitial with the request.
-            __interstitialAd.LoadAd(request);
+            interstitialAd.LoadAd(request);
         }
     }
 
     public void ShowBanner(){
-        __bannerView.Show();
+        bannerView.Show();
     }
     public void HideBanner(){
-        __bannerView.Hide();
+        bannerView.Hide();
     }
 
     public void ShowInterstitial(){
-        if (__interstitialAd != null && __interstitialAd.IsLoaded())
+        if (interstitialAd != null && interstitialAd.IsLoaded())
         {
-            __interstitialAd.Show();
+            interstitialAd.Show();
 
             // drop interstitial after show so a new one is requested
-            __interstitialAd = null;
+            interstitialAd = null;
         }
 
         // A still-loading ad is kept by the null check instead of requesting another.
@@ -92,7 +92,7 @@ public class MyAdmob : MonoBehaviour
     }
 
     public void HideInterstitial(){
-        __interstitialAd?.Destroy();
-        __interstitialAd = null;
+        interstitialAd?.Destroy();
+        interstitialAd = null;
     }
 }
